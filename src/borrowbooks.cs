@@ -69,11 +69,11 @@ namespace Library_GarveTra
         {
             try
             {
-                DateTime dt1 = DateTime.Parse(msk_start_date.Text);
-                DateTime dt2 = DateTime.Parse(msk_end_date.Text);
+                int[] dt1 = msk_start_date.Text.Split('/').Select(int.Parse).ToArray();
+                int[] dt2 = msk_end_date.Text.Split('/').Select(int.Parse).ToArray();
 
-                DateTime shamsistart = pc.ToDateTime(dt1.Year, dt1.Month, dt1.Day, dt1.Hour, dt1.Minute, dt1.Second, dt1.Millisecond);
-                DateTime shamsiend = pc.ToDateTime(dt2.Year, dt2.Month, dt2.Day, dt2.Hour, dt2.Minute, dt2.Second, dt2.Millisecond);
+                DateTime shamsistart = pc.ToDateTime(dt1[0], dt1[1], dt1[2], 0, 0, 0, 0);
+                DateTime shamsiend = pc.ToDateTime(dt2[0], dt2[1], dt2[2], 0, 0, 0, 0);
 
                 // The result is negative when the end date is before the start date. Only whole
                 // days are kept.
