@@ -113,6 +113,9 @@ namespace Telerik.WinControls.UI
     /// <summary>Its Text is the picked item's text, "" while none is picked.</summary>
     public class CommandBarDropDownList : ToolStripComboBox, RadCommandBarBaseItem
     {
+        // Mono's ToolStrip stretches a hosted control to the bar's height less its margins.
+        public CommandBarDropDownList() { Margin = new Padding(2, 17, 2, 17); }
+        public override Size GetPreferredSize(Size constrainingSize) => new Size(140, 21);
         public string DisplayName { get; set; }
         public bool DropDownAnimationEnabled { get; set; }
         public new RadDropDownStyle DropDownStyle
@@ -126,6 +129,8 @@ namespace Telerik.WinControls.UI
 
     public class CommandBarTextBox : ToolStripTextBox, RadCommandBarBaseItem
     {
+        public CommandBarTextBox() { Margin = new Padding(2, 17, 2, 17); }
+        public override Size GetPreferredSize(Size constrainingSize) => new Size(200, 21);
         public string DisplayName { get; set; }
         public string NullText { get; set; }
     }
