@@ -82,8 +82,9 @@ namespace Library_GarveTra.Tests
         }
 
         /// <summary>
-        /// Does the action while a timer waits for the first form of type T to open, hands it to
-        /// onopen and closes it. Returns that form, or null when none opened.
+        /// Does the action while a timer waits for a form of the named type to open (a modal one,
+        /// whose loop runs the timer), hands it to onopen and closes it if it is still open.
+        /// Returns that form, or null when none opened.
         /// </summary>
         public static Form whileopen(string type, Action action, Action<Form> onopen = null)
         {
@@ -95,7 +96,7 @@ namespace Library_GarveTra.Tests
                 if (found == null) return;
                 timer.Stop();
                 onopen?.Invoke(found);
-                if (!found.IsDisposed) found.Close();
+                if (found.Visible) found.Close();
             };
             timer.Start();
             action();

@@ -19,10 +19,13 @@ namespace Library_GarveTra.Tests
             run("insert into books (bookname, category) values (@p0, @p1), (@p2, @p3)", "شاهنامه", "ادبیات", "گلستان", "شعر");
             using (borrowbooks form = open())
             {
-                Form list = whileopen("listbooks", () => get<RadButton>(form, "btn_book").PerformClick(),
-                    f => doubleclick(get<RadGridView>(f, "dgv_books"), 1));
-                Assert.NotNull(list);
-                Assert.False(list.Visible);
+                bool closed = false;
+                whileopen("listbooks", () => get<RadButton>(form, "btn_book").PerformClick(), f =>
+                {
+                    doubleclick(get<RadGridView>(f, "dgv_books"), 1);
+                    closed = !f.Visible;
+                });
+                Assert.True(closed);
                 Assert.Equal("گلستان", get<Control>(form, "txt_bookname").Text);
                 Assert.Equal("شعر", get<Control>(form, "txt_category").Text);
             }
@@ -85,22 +88,24 @@ namespace Library_GarveTra.Tests
             // print() loads the template beside the executable, which here is the test host.
             string template = Path.Combine(Application.StartupPath, "selected-borrowbooks.mrt");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "selected-borrowbooks.mrt"), template, true);
-            using (borrowbooks form = open())
             try
             {
-                RadGridView grid = get<RadGridView>(form, "dgv_borrowbooks");
-                get<CommandBarButton>(form, "btn_print").PerformClick();
-                Assert.Null(viewer());
+                using (borrowbooks form = open())
+                {
+                    RadGridView grid = get<RadGridView>(form, "dgv_borrowbooks");
+                    get<CommandBarButton>(form, "btn_print").PerformClick();
+                    Assert.Null(viewer());
 
-                grid.Rows[0].Cells["col1"].Value = true;
-                grid.Rows[2].Cells["col1"].Value = true;
-                get<CommandBarButton>(form, "btn_print").PerformClick();
-                ListView list = viewer();
-                list.FindForm().Close();
-                Assert.Equal(new[] { "کد", "نام کتاب", "دسته بندی", "شماره عضویت", "نام و نام خانوادگی", "تاریخ شروع امانت", "تاریخ پایان امانت", "مدت امانت", "تاریخ ثبت" },
-                    list.Columns.Cast<ColumnHeader>().Select(c => c.Text));
-                Assert.Equal(new[] { "1|a|c1|m1|n1|1405/09/01|1405/09/11|10|1405/09/01", "3|d|c3|m3|n3|1405/09/01|1405/09/11|10|1405/09/01" },
-                    list.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
+                    grid.Rows[0].Cells["col1"].Value = true;
+                    grid.Rows[2].Cells["col1"].Value = true;
+                    get<CommandBarButton>(form, "btn_print").PerformClick();
+                    ListView list = viewer();
+                    list.FindForm().Close();
+                    Assert.Equal(new[] { "کد", "نام کتاب", "دسته بندی", "شماره عضویت", "نام و نام خانوادگی", "تاریخ شروع امانت", "تاریخ پایان امانت", "مدت امانت", "تاریخ ثبت" },
+                        list.Columns.Cast<ColumnHeader>().Select(c => c.Text));
+                    Assert.Equal(new[] { "1|a|c1|m1|n1|1405/09/01|1405/09/11|10|1405/09/01", "3|d|c3|m3|n3|1405/09/01|1405/09/11|10|1405/09/01" },
+                        list.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
+                }
             }
             finally
             {
