@@ -24,19 +24,26 @@ namespace Library_GarveTra.Tests
 
         static Lending()
         {
+            if (listening())
+                throw new InvalidOperationException("A server already listens on port 1433: stop it, the tests empty its tables.");
             string data = Path.Combine(Path.GetTempPath(), "library-tests-" + Guid.NewGuid() + ".db");
             string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "library.sql");
             new Thread(() => SqlServer.Program.Main(new[] { data, schema })) { IsBackground = true }.Start();
-            for (int tries = 0; ; tries++)
-                try
-                {
-                    new TcpClient("127.0.0.1", 1433).Close();
-                    break;
-                }
-                catch (SocketException) when (tries < 100)
-                {
-                    Thread.Sleep(100);
-                }
+            for (int tries = 0; !listening() && tries < 100; tries++)
+                Thread.Sleep(100);
+        }
+
+        static bool listening()
+        {
+            try
+            {
+                new TcpClient("127.0.0.1", 1433).Close();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         /// <summary>Empties the tables, then stores each loan: code, book, category, member number, name.</summary>
