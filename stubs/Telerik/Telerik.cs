@@ -76,12 +76,16 @@ namespace Telerik.WinControls.UI
         public void EndInit() { }
     }
 
-    /// <summary>A grid that binds DataSource and DataMember to the designer's columns only (by FieldName).</summary>
+    /// <summary>
+    /// A grid that binds DataSource and DataMember to the designer's columns only (by FieldName).
+    /// A click on a check box counts at once: its cell does not stay in edit until the current cell moves.
+    /// </summary>
     public class RadGridView : DataGridView
     {
         public RadGridView()
         {
             AutoGenerateColumns = false;
+            CellContentClick += (s, e) => EndEdit();
             MasterTemplate = new MasterGridViewTemplate(this);
         }
         public MasterGridViewTemplate MasterTemplate { get; }

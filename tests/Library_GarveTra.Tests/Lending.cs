@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -86,6 +87,15 @@ namespace Library_GarveTra.Tests
             grid.CurrentCell = grid.Rows[row].Cells[1];
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+        }
+
+        /// <summary>Clicks the middle of the cell as the mouse does: the grid gets the press, the release and the click.</summary>
+        public static void click(DataGridView grid, int row, string column)
+        {
+            Rectangle r = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
         }
 
         /// <summary>

@@ -96,8 +96,8 @@ namespace Library_GarveTra.Tests
                     get<CommandBarButton>(form, "btn_print").PerformClick();
                     Assert.Null(viewer());
 
-                    grid.Rows[0].Cells["col1"].Value = true;
-                    grid.Rows[2].Cells["col1"].Value = true;
+                    click(grid, 0, "col1");
+                    click(grid, 2, "col1");
                     get<CommandBarButton>(form, "btn_print").PerformClick();
                     ListView list = viewer();
                     list.FindForm().Close();
