@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
