@@ -115,10 +115,11 @@ namespace Library_GarveTra
         /// <summary>
         /// Cell indices follow the designer column order: 0 is the col1 checkbox, 1 to 9 run from
         /// code to regdate, and 10 is the hidden id. Reordering the columns breaks this method and
-        /// print(). It needs a current row.
+        /// print(). With no current row, as on an empty grid, it does nothing.
         /// </summary>
         void returns()
         {
+            if (dgv_borrowbooks.CurrentRow == null) return;
             lbl_id.Text = dgv_borrowbooks.CurrentRow.Cells[10].Value.ToString(); 
             txt_code.Text = dgv_borrowbooks.CurrentRow.Cells[1].Value.ToString();
             txt_bookname.Text = dgv_borrowbooks.CurrentRow.Cells[2].Value.ToString();
@@ -180,8 +181,14 @@ namespace Library_GarveTra
             cmd.Parameters.AddWithValue("@loanperiod", txt_loanperiod.Text);
             cmd.Parameters.AddWithValue("@regdate", msk_regdate.Text);
             con.Open();
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
         void edit()
         {
@@ -200,8 +207,14 @@ namespace Library_GarveTra
             cmd.Parameters.AddWithValue("@loanperiod", txt_loanperiod.Text);
             cmd.Parameters.AddWithValue("@regdate", msk_regdate.Text);
             con.Open();
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }        
         public void print()
         {

@@ -3,10 +3,11 @@
 // encryption, SQL login not checked) and hands every statement to SQLite through
 // Mono.Data.Sqlite, keeping the data in one file. On a new file it first runs the schema file.
 // Only the T-SQL that the project uses and SQLite lacks is mapped: TOP n, IDENTITY(1,1),
-// CREATE PROCEDURE (kept in the table procedures, run by RPC with the parameters bound by name),
-// sp_executesql and GO lines.
+// CREATE PROCEDURE (kept in the table procedures, run by RPC with the parameters bound by name,
+// an int parameter converted from its text as SQL Server does), sp_executesql and GO lines.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -28,7 +29,7 @@ namespace SqlServer
             bool fresh = !File.Exists(args[0]);
             db = new SqliteConnection("Data Source=" + args[0]);
             db.Open();
-            run(new BinaryWriter(Stream.Null), "create table if not exists procedures (name text primary key, body text)", null, DONE);
+            run(new BinaryWriter(Stream.Null), "create table if not exists procedures (name text primary key, params text, body text)", null, DONE);
             if (fresh)
                 foreach (string batch in Regex.Split(File.ReadAllText(args[1]), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                     if (batch.Trim() != "")
@@ -200,21 +201,32 @@ namespace SqlServer
                 if (pname == "") unnamed.Add(value);
                 else prm[pname] = (object)value ?? DBNull.Value;
             }
-            string sql = name == null ? unnamed[0] : body(name);
+            string sql = name == null ? unnamed[0] : body(name, prm);
             run(w, sql, prm, DONEINPROC);
             w.Write((byte)0x79);
             w.Write(0);
             done(w, DONEPROC, 0, 0);
         }
 
-        static string body(string name)
+        /// <summary>The procedure's statements; its int parameters in prm become numbers, '' being 0.</summary>
+        static string body(string name, Dictionary<string, object> prm)
         {
-            using (SqliteCommand cmd = new SqliteCommand("select body from procedures where name = @name collate nocase", db))
+            using (SqliteCommand cmd = new SqliteCommand("select params, body from procedures where name = @name collate nocase", db))
             {
                 cmd.Parameters.AddWithValue("@name", name);
-                object body = cmd.ExecuteScalar();
-                if (body == null) throw new KeyNotFoundException("Could not find stored procedure '" + name + "'.");
-                return (string)body;
+                using (SqliteDataReader r = cmd.ExecuteReader())
+                {
+                    if (!r.Read()) throw new KeyNotFoundException("Could not find stored procedure '" + name + "'.");
+                    foreach (Match m in Regex.Matches(r.GetString(0), @"(@\w+)\s+int\b", RegexOptions.IgnoreCase))
+                    {
+                        string text = prm.TryGetValue(m.Groups[1].Value, out object v) ? v as string : null;
+                        if (text == null) continue;
+                        if (!int.TryParse(text.Trim() == "" ? "0" : text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int n))
+                            throw new FormatException("Error converting data type nvarchar to int.");
+                        prm[m.Groups[1].Value] = n;
+                    }
+                    return r.GetString(1);
+                }
             }
         }
 
@@ -224,8 +236,8 @@ namespace SqlServer
             Match proc = Regex.Match(sql, @"^\s*create\s+proc(?:edure)?\s+(?:dbo\.)?(\w+)(.*?)\s+as\s+(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
             if (proc.Success)
             {
-                sql = "insert or replace into procedures (name, body) values (@name, @body)";
-                prm = new Dictionary<string, object> { { "@name", proc.Groups[1].Value }, { "@body", proc.Groups[3].Value } };
+                sql = "insert or replace into procedures (name, params, body) values (@name, @params, @body)";
+                prm = new Dictionary<string, object> { { "@name", proc.Groups[1].Value }, { "@params", proc.Groups[2].Value }, { "@body", proc.Groups[3].Value } };
             }
             sql = Regex.Replace(sql, @"\bint\s+identity\s*\(\s*1\s*,\s*1\s*\)", "integer", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"^(\s*select\s+)top\s+(\d+)\s+(.*?);?\s*$", "$1$3 limit $2", RegexOptions.Singleline | RegexOptions.IgnoreCase);

@@ -81,10 +81,13 @@ namespace Library_GarveTra.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        /// <summary>Double-clicks the row as the mouse does: it becomes current, then the grid gets the double click.</summary>
+        /// <summary>
+        /// Double-clicks the row as the mouse does: it becomes current, then the grid gets the double
+        /// click. Row -1 is where no row is, as on an empty grid.
+        /// </summary>
         public static void doubleclick(DataGridView grid, int row)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[1];
+            if (row >= 0) grid.CurrentCell = grid.Rows[row].Cells[1];
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
         }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -88,6 +89,40 @@ namespace Library_GarveTra.Tests
                 Assert.Equal(new object[] { "گلستان", "بوستان سعدی" }, run("select bookname from borrowbooks order by code").Rows.Cast<DataRow>().Select(r => r[0]));
                 Assert.Equal("بوستان سعدی", cells(get<RadGridView>(form, "dgv_borrowbooks"), 1)[2]);
                 Assert.Equal("", get<Control>(form, "txt_bookname").Text);
+            }
+        }
+
+        [Fact]
+        public void double_click_on_an_empty_grid_fills_nothing()
+        {
+            reset();
+            using (borrowbooks form = open())
+            {
+                doubleclick(get<RadGridView>(form, "dgv_borrowbooks"), -1);
+                Assert.Equal("", get<Control>(form, "txt_code").Text + get<Control>(form, "txt_bookname").Text);
+            }
+        }
+
+        [Fact]
+        public void a_refused_code_saves_nothing_and_the_next_register_and_edit_still_run()
+        {
+            reset(new[] { "1", "گلستان", "شعر", "m1", "مریم احمدی" });
+            using (borrowbooks form = open())
+            {
+                // Persian digits, as the Persian keyboard that the form switches to types them: SQL Server converts none to int.
+                fill(form, "۲", "بوستان", "m2", "حسن کریمی", "1405/09/01", "1405/09/15", "1405/09/01", "شعر");
+                Assert.Throws<SqlException>(() => get<CommandBarButton>(form, "btn_add").PerformClick());
+                Assert.Equal("بوستان", get<Control>(form, "txt_bookname").Text);
+                get<Control>(form, "txt_code").Text = "2";
+                get<CommandBarButton>(form, "btn_add").PerformClick();
+                Assert.Equal(2, run("select * from borrowbooks").Rows.Count);
+
+                doubleclick(get<RadGridView>(form, "dgv_borrowbooks"), 0);
+                get<Control>(form, "txt_code").Text = "۱";
+                Assert.Throws<SqlException>(() => get<CommandBarButton>(form, "btn_edit").PerformClick());
+                get<Control>(form, "txt_code").Text = "10";
+                get<CommandBarButton>(form, "btn_edit").PerformClick();
+                Assert.Equal(new object[] { 2, 10 }, run("select code from borrowbooks order by code").Rows.Cast<DataRow>().Select(r => r[0]));
             }
         }
 
