@@ -34,6 +34,7 @@ namespace Library_GarveTra
 
         private void dgv_books_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (dgv_books.CurrentRow == null) return;
             borrowbooks bb = Application.OpenForms.OfType<borrowbooks>().First();
             bb.GetBookName(dgv_books.CurrentRow.Cells[0].Value.ToString(), dgv_books.CurrentRow.Cells[1].Value.ToString());
             Close();

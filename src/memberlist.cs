@@ -34,6 +34,7 @@ namespace Library_GarveTra
 
         private void dgv_members_MouseDoubleClick(object sender, MouseEventArgs e)
         {
+            if (dgv_members.CurrentRow == null) return;
             borrowbooks bb = Application.OpenForms.OfType<borrowbooks>().First();
             bb.GetMemberName(dgv_members.CurrentRow.Cells[0].Value.ToString(), dgv_members.CurrentRow.Cells[1].Value.ToString());
             Close();

@@ -16,10 +16,18 @@ namespace Library_GarveTra.Tests
         public void picking_a_book_fills_its_name_and_category()
         {
             reset();
-            run("insert into books (bookname, category) values (@p0, @p1), (@p2, @p3)", "شاهنامه", "ادبیات", "گلستان", "شعر");
             using (borrowbooks form = open())
             {
                 bool closed = false;
+                whileopen("listbooks", () => get<RadButton>(form, "btn_book").PerformClick(), f =>
+                {
+                    doubleclick(get<RadGridView>(f, "dgv_books"), -1);
+                    closed = !f.Visible;
+                });
+                Assert.False(closed);
+                Assert.Equal("", get<Control>(form, "txt_bookname").Text);
+
+                run("insert into books (bookname, category) values (@p0, @p1), (@p2, @p3)", "شاهنامه", "ادبیات", "گلستان", "شعر");
                 whileopen("listbooks", () => get<RadButton>(form, "btn_book").PerformClick(), f =>
                 {
                     doubleclick(get<RadGridView>(f, "dgv_books"), 1);
@@ -35,9 +43,13 @@ namespace Library_GarveTra.Tests
         public void picking_a_member_fills_their_number_and_name()
         {
             reset();
-            run("insert into members (membernumber, namefamily) values (@p0, @p1), (@p2, @p3)", "m1", "علی رضایی", "m2", "مریم احمدی");
             using (borrowbooks form = open())
             {
+                whileopen("memberlist", () => get<RadButton>(form, "btn_namefamily").PerformClick(),
+                    f => doubleclick(get<RadGridView>(f, "dgv_members"), -1));
+                Assert.Equal("", get<Control>(form, "txt_member_number").Text);
+
+                run("insert into members (membernumber, namefamily) values (@p0, @p1), (@p2, @p3)", "m1", "علی رضایی", "m2", "مریم احمدی");
                 whileopen("memberlist", () => get<RadButton>(form, "btn_namefamily").PerformClick(),
                     f => doubleclick(get<RadGridView>(f, "dgv_members"), 0));
                 Assert.Equal("m1", get<Control>(form, "txt_member_number").Text);
